@@ -10,7 +10,7 @@ public class NosilkiWalk : MonoBehaviour
 	private bool reverse;
 	public int numPacient;
 	public GameObject[] pacients;
-	private Vector3 ipanii_vector;
+	private Vector3 levelAngles;
 	private Transform cur_trans;
 	void Start ()
 	{
@@ -25,18 +25,18 @@ public class NosilkiWalk : MonoBehaviour
 	{
 		if(!reverse){
 			cur_trans.LookAt(target1.position);
-			ipanii_vector.x=0;
-			ipanii_vector.y=cur_trans.eulerAngles.y;
-			ipanii_vector.z=0;
-			_tform.eulerAngles =ipanii_vector;
+			levelAngles.x=0;
+			levelAngles.y=cur_trans.eulerAngles.y;
+			levelAngles.z=0;
+			_tform.eulerAngles =levelAngles;
 			_tform.position=Vector3.MoveTowards(_tform.position ,target1.position ,1.0f*Time.deltaTime);
 		}
 		else{
 			cur_trans.LookAt(target2.position);
-			ipanii_vector.x=0;
-			ipanii_vector.y=cur_trans.eulerAngles.y;
-			ipanii_vector.z=0;
-			_tform.eulerAngles =ipanii_vector;
+			levelAngles.x=0;
+			levelAngles.y=cur_trans.eulerAngles.y;
+			levelAngles.z=0;
+			_tform.eulerAngles =levelAngles;
 			_tform.position=Vector3.MoveTowards(_tform.position ,target2.position ,1.0f*Time.deltaTime);
 		}
 	}
